@@ -39,10 +39,10 @@ namespace DevExpress.ExpressApp.Utils {
         [Obsolete("Use the 'XafApplication.StatusUpdating' event instead.", true), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), System.ComponentModel.Browsable(false)]
         public static event EventHandler<UpdateStatusEventArgs> UpdateStatus {
             add {
-                updateStatus = (EventHandler<UpdateStatusEventArgs>)Delegate.Combine(updateStatus, value);
+                updateStatus += value;
             }
             remove {
-                updateStatus = (EventHandler<UpdateStatusEventArgs>)Delegate.Remove(updateStatus, value);
+                updateStatus -= value;
             }
         }
     }
