@@ -17,7 +17,7 @@ namespace DevExpress.ExpressApp.Model.Core {
         /// </summary>
         internal const string BC1549_ClassIsNotUsedAnymore = ClassIsNotUsedAnymore + " " + ReferToTheBC1549;
         internal const string BC1549_MethodIsNotUsedAnymore = MethodIsNotUsedAnymore + " " + ReferToTheBC1549;
-        internal const string BC1549_ProperyIsNotUsedAnymore = PropertyIsNotUsedAnymore + " " + ReferToTheBC1549;
+        internal const string BC1549_PropertyIsNotUsedAnymore = PropertyIsNotUsedAnymore + " " + ReferToTheBC1549;
         internal const string BC1549_ConstructorIsNotUsedAnymore = ConstructorIsNotUsedAnymore + " " + ReferToTheBC1549;
         internal const string BC1549_FieldIsNotUsedAnymore = FieldIsNotUsedAnymore + " " + ReferToTheBC1549;
 
